@@ -278,14 +278,11 @@ namespace Snake
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void Dispose(bool disposing)
+		private void ReleaseResources()
 		{
-			if (disposing) {
-				if (components != null) {
-					components.Dispose();
-				}
+			if (components != null) {
+				components.Dispose();
 			}
-			base.Dispose(disposing);
 		}
 	}
 }

@@ -18,6 +18,22 @@ namespace Snake
 			label2.ForeColor = s;
 		}
 
+		private void label9_Click(object sender, System.EventArgs e)
+		{
+			// OK zamyka panel tak jak spacja w polu poziomu
+			comboBox1_KeyDown(sender, new KeyEventArgs(Keys.Space));
+		}
+
+		private void label9_MouseEnter(object sender, System.EventArgs e)
+		{
+			label9.ForeColor = System.Drawing.Color.Red;
+		}
+
+		private void label9_MouseLeave(object sender, System.EventArgs e)
+		{
+			label9.ForeColor = System.Drawing.Color.Lime;
+		}
+
 	} //End Class
 
 }//End Namespace
