@@ -281,6 +281,7 @@ namespace SnakeTests
 		{
 			KeyEventArgs spacja = new KeyEventArgs(Keys.Space);
 			Call("comboBox1_KeyDown", spacja);
+			Assert.IsTrue(spacja.SuppressKeyPress);
 			Assert.AreEqual("Restart", L(2).Text);
 			Assert.IsTrue(Timer1.Enabled);
 			Assert.IsFalse(Poziom.Enabled);

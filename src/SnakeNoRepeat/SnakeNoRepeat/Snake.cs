@@ -10,6 +10,7 @@ namespace Snake
         {
         if(Convert.ToString(e.KeyCode) == "Space")
           {
+         e.SuppressKeyPress = true;
          bool aba = true;
            if(label6.Visible == aba)
            {
