@@ -12,6 +12,16 @@ namespace Snake
 			return (PictureBox)Controls["p" + x + "x" + y];
 		}
 
+		// czy pole x, y zajmuje waz
+		private bool naWezu(int x, int y)
+		{
+			for (int s = 0; s < dlugosc; s++)
+			{
+				if (x == ogonx[s] && y == ogony[s]) { return true; }
+			}
+			return false;
+		}
+
 		private void timer1_Tick(object sender, EventArgs e)
 		{
 			pkierunek = kierunek;
@@ -22,12 +32,7 @@ namespace Snake
 			if (kierunek == 3) { gy = gy + 1; }
 			if (kierunek == 4) { gx = gx - 1; }
 
-			bool koniec = gx == 1 || gx == 15 || gy == 1 || gy == 15;
-			for (int s = 0; s < dlugosc; s++)
-			{
-				if (gx == ogonx[s] && gy == ogony[s]) { koniec = true; }
-			}
-			if (koniec)
+			if (gx == 1 || gx == 15 || gy == 1 || gy == 15 || naWezu(gx, gy))
 			{
 				timer1.Enabled = false;
 				label7.Text = "Zdobyles " + (dlugosc - 1) + " punktow";
@@ -60,17 +65,11 @@ namespace Snake
 
 			if (zjadl)
 			{
-				f = 0;
-				while (f == 0)
+				do
 				{
-					f = 1;
 					fux = Module1.rand() % 13 + 2;
 					fuy = Module1.rand() % 13 + 2;
-					for (int s = 0; s < dlugosc; s++)
-					{
-						if (fux == ogonx[s] && fuy == ogony[s]) { f = 0; }
-					}
-				}
+				} while (naWezu(fux, fuy));
 				jex = fux;
 				jey = fuy;
 				kratka(fux, fuy).BackColor = Color.Lime;
