@@ -164,8 +164,20 @@ namespace SnakeTests
 			Call("label2_Click", EventArgs.Empty);
 			AssertBoard(8, 8);
 			Assert.AreEqual(1, Get("dlugosc"));
+			Assert.AreEqual("1", L(5).Text);
 			Assert.AreEqual(1, Get("kierunek"));
 			Assert.AreEqual(1, Get("pkierunek"));
+
+			// Restart with the panel up closes it, as OK does
+			Set("jex", 2);
+			Set("jey", 2);
+			for (int i = 0; i < 7; i++) { Tick(); }
+			Assert.IsTrue(L(6).Visible);
+			Call("label2_Click", EventArgs.Empty);
+			Assert.IsFalse(L(6).Visible || L(7).Visible || L(8).Visible || L(9).Visible);
+			Assert.IsTrue(Timer1.Enabled);
+			Assert.IsFalse(Poziom.Enabled);
+			AssertBoard(8, 8);
 		}
 
 		[Test]
@@ -285,6 +297,13 @@ namespace SnakeTests
 			Assert.AreEqual("Restart", L(2).Text);
 			Assert.IsTrue(Timer1.Enabled);
 			Assert.IsFalse(Poziom.Enabled);
+			// Mono lets Space reach the disabled box: a restart in a game, as Restart is
+			Set("jex", 8);
+			Set("jey", 7);
+			Tick();
+			Assert.AreEqual("2", L(5).Text);
+			Call("comboBox1_KeyDown", new KeyEventArgs(Keys.Space));
+			Assert.AreEqual("1", L(5).Text);
 			Set("jex", 2);
 			Set("jey", 2);
 			for (int i = 0; i < 7; i++) { Tick(); }

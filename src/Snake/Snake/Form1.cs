@@ -16,6 +16,9 @@ namespace Snake
 			{	kierunek = 1;
 				pkierunek = 1;
 				dlugosc = 1;
+				label5.Text = Convert.ToString(dlugosc);
+				// Restart przy panelu zamyka go, tak jak OK
+				if (label6.Visible) { label9_Click(sender, e); }
 				ogonx[0] = 8;
 				ogony[0] = 8;
 				p1x1.BackColor = Color.Red;

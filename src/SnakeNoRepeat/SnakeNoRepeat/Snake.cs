@@ -32,6 +32,7 @@ namespace Snake
             else
             {
              kierunek = 1; pkierunek = 1; dlugosc = 1; ogonx[0] = 8; ogony[0] = 8;
+             label5.Text = Convert.ToString(dlugosc);
              p1x1.BackColor = System.Drawing.Color.Red; p1x2.BackColor = System.Drawing.Color.Red; p1x3.BackColor = System.Drawing.Color.Red; p1x4.BackColor = System.Drawing.Color.Red; p1x5.BackColor = System.Drawing.Color.Red;
              p1x6.BackColor = System.Drawing.Color.Red; p1x7.BackColor = System.Drawing.Color.Red; p1x8.BackColor = System.Drawing.Color.Red; p1x9.BackColor = System.Drawing.Color.Red; p1x10.BackColor = System.Drawing.Color.Red;
              p1x11.BackColor = System.Drawing.Color.Red; p1x12.BackColor = System.Drawing.Color.Red; p1x13.BackColor = System.Drawing.Color.Red; p1x14.BackColor = System.Drawing.Color.Red; p1x15.BackColor = System.Drawing.Color.Red;
