@@ -63,7 +63,8 @@ namespace Snake
 			ogony[0] = gy;
 			kratka(gx, gy).BackColor = Color.Yellow;
 
-			if (zjadl)
+			// na pelnej planszy (13x13) nie ma juz miejsca na jedzenie
+			if (zjadl && dlugosc < 169)
 			{
 				do
 				{

@@ -244,6 +244,32 @@ namespace SnakeTests
 			Assert.AreEqual(Color.Black, Cell(8, 8));
 		}
 
+		[Test, Timeout(10000)]
+		public void TheLastFoodFillsTheBoardAndTheNextMoveEndsTheGame()
+		{
+			Start();
+			// the snake winds row by row over all 169 cells but the last, (14,14), the food
+			int n = 0;
+			for (int y = 2; y <= 14; y++)
+				for (int i = 0; i < 13; i++, n++)
+				{
+					if (n == 168) { break; }
+					Ogonx[167 - n] = y % 2 == 0 ? 2 + i : 14 - i;
+					Ogony[167 - n] = y;
+				}
+			Set("dlugosc", 168);
+			Set("jex", 14);
+			Set("jey", 14);
+			Set("pkierunek", 2);
+			Set("kierunek", 2);
+			Tick();
+			Assert.AreEqual(169, Get("dlugosc"));
+			Assert.AreEqual(Color.Yellow, Cell(14, 14));
+			Tick();
+			Assert.IsFalse(Timer1.Enabled);
+			Assert.AreEqual("Zdobyles 168 punktow", L(7).Text);
+		}
+
 		[Test]
 		public void AWallEndsTheGameWithThePanel()
 		{
