@@ -8,14 +8,12 @@ namespace Snake
 	{
 		private void label2_MouseEnter(object sender, System.EventArgs e)
 		{
-			Color s = System.Drawing.Color.Red;
-			label2.ForeColor = s;
+			label2.ForeColor = System.Drawing.Color.Red;
 		}
 
 		private void label2_MouseLeave(object sender, System.EventArgs e)
 		{
-			Color s = System.Drawing.Color.Lime;
-			label2.ForeColor = s;
+			label2.ForeColor = System.Drawing.Color.Lime;
 		}
 
 		private void label9_Click(object sender, System.EventArgs e)

@@ -8,11 +8,10 @@ namespace Snake
     {
         private void comboBox1_KeyDown(object sender, KeyEventArgs e)
         {
-        if(Convert.ToString(e.KeyCode) == "Space")
+        if(e.KeyCode == Keys.Space)
           {
          e.SuppressKeyPress = true;
-         bool aba = true;
-           if(label6.Visible == aba)
+           if(label6.Visible)
            {
             label7.Visible = false;
             label8.Visible = false;

@@ -5,7 +5,7 @@ namespace Snake
 {
     public partial class Form1 : Form
     {
-        private unsafe void Form1_Load(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             this.ogonx = new int[170];
             this.ogony = new int[170];

@@ -77,8 +77,7 @@ namespace Snake
             }
 
 
-            Color kolornowy = Color.FromArgb(zmianargb_r, zmianargb_g, zmianargb_b);
-            label1.ForeColor = kolornowy;
+            label1.ForeColor = Color.FromArgb(zmianargb_r, zmianargb_g, zmianargb_b);
         }
 
 
