@@ -9,7 +9,7 @@ namespace Snake
         {
             this.ogonx = new int[170];
             this.ogony = new int[170];
-            Module1.srand((uint)Module1.jj(0));
+            Module1.srand((uint)Module1.time(0));
             this.dlugosc = 1;
             this.kierunek = 1;
             this.ogonx[0] = 8;

@@ -267,9 +267,9 @@ namespace Snake
 					fux = Module1.rand() % 13 + 2;
 					fuy = Module1.rand() % 13 + 2;
 
-					for (int zzx = 0; zzx < dlugosc; zzx++)
+					for (int s = 0; s < dlugosc; s++)
 					{
-						if (fux == ogonx[zzx] && fuy == ogony[zzx])
+						if (fux == ogonx[s] && fuy == ogony[s])
 						{	fuxOK = 0;
 						}
 					

@@ -81,9 +81,9 @@ namespace Snake
         }
 
 
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e)
+            if (disposing)
             {
                 try
                 {
@@ -91,12 +91,12 @@ namespace Snake
                 }
                 finally
                 {
-                    base.Dispose(e);
+                    base.Dispose(disposing);
                 }
             }
             else
             {
-                base.Dispose(e);
+                base.Dispose(disposing);
             }
         }
     }

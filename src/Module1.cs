@@ -2,7 +2,7 @@ using System;
 
 namespace Snake
 {
-	// srand, rand and time (jj) as the game's C-style calls use them
+	// srand, rand and time as the game's C-style calls use them
 	public static class Module1
 	{
 		static uint ziarno = 1;
@@ -20,7 +20,7 @@ namespace Snake
 		}
 
 		// seconds since 1970, like C's time(0)
-		public static long jj(long t)
+		public static long time(long t)
 		{
 			return DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 		}

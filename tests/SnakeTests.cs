@@ -132,7 +132,7 @@ namespace SnakeTests
 			Module1.srand(8);
 			Assert.AreNotEqual(a[0], Module1.rand());
 			Assert.That(a, Has.All.InRange(0, 32767));
-			Assert.AreEqual(DateTimeOffset.UtcNow.ToUnixTimeSeconds(), Module1.jj(0), 2);
+			Assert.AreEqual(DateTimeOffset.UtcNow.ToUnixTimeSeconds(), Module1.time(0), 2);
 		}
 
 		[Test]
